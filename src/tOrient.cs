@@ -29,6 +29,7 @@ namespace TransferLibrary
             System.Globalization.NumberStyles style = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;
             // tr-TR uses comma for decimals and dot for thousands.
             System.Globalization.CultureInfo provider = System.Globalization.CultureInfo.CreateSpecificCulture("tr-TR");
+            provider.NumberFormat.CurrencySymbol = "TL"; // culture data may hold the lira sign instead
             decimal.TryParse(deger, style, provider, out rakam);
             return rakam;
         }
